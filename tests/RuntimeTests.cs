@@ -2,19 +2,9 @@ using System;
 using LuaInterface;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 /// <summary>The LuaInterface runtime, through Bind and the first commit's wraps.</summary>
-public class RuntimeTests : IDisposable
+public class RuntimeTests : LuaTest
 {
-	readonly LuaState state = new LuaState();
-
-	public RuntimeTests() => LuaBinder.Bind(state);
-
-	public void Dispose() => state.Dispose();
-
-	object[] Run(string chunk, params object[] args) => state.DoString(chunk, args);
-
 	[Fact]
 	public void BufferWrapNewMakesAnObject()
 	{
