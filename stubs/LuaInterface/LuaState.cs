@@ -29,9 +29,9 @@ namespace LuaInterface
 		// through managed frames: the dispatcher hands back ERR and the message instead.
 		const string Runtime = @"
 local ERR, get, set, base = {}, {}, {}, {}
-local rawget, error, tostring = rawget, error, tostring
+local rawget, rawequal, error, tostring = rawget, rawequal, error, tostring
 local function check(e, ...)
-	if e == ERR then error((...), 0) end
+	if rawequal(e, ERR) then error((...), 0) end
 	return e, ...
 end
 local function find(c, o, k)
@@ -308,13 +308,13 @@ return {
 			return lua.Ref(REG);
 		}
 
-		void CallRuntime(string name, int nargs)
+		void CallRuntime(string name, int nargs, int nresults = 0)
 		{
 			lua.RawGetInteger(REG, runtimeRef);
 			lua.GetField(-1, name);
 			lua.Remove(-2);
 			lua.Insert(-nargs - 1);
-			if (lua.PCall(nargs, name == "wrap" ? 1 : 0, 0) != LuaStatus.OK)
+			if (lua.PCall(nargs, nresults, 0) != LuaStatus.OK)
 			{
 				throw new LuaException(lua.ToString(-1, false));
 			}
@@ -331,7 +331,7 @@ return {
 			functions.Add(func);
 			lua.PushInteger(functions.Count - 1);
 			lua.PushCClosure(dispatcher, 1);
-			CallRuntime("wrap", 1);
+			CallRuntime("wrap", 1, 1);
 		}
 
 		/// <summary>
