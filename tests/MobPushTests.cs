@@ -86,7 +86,7 @@ public class MobPushTests : LuaTest
 			return message(style.setVoice, style, 1), message(MP.LocalNotifyStyle.New, 1), message(style.setExtras, style, {}),
 				message(mobPush.addTags, mobPush, { 1 }), message(mobPush.req, mobPush, 1, 'x', 0)");
 		Assert.Equal(new object[] { "bad argument #2 (boolean expected, got number)", "invalid arguments to ctor method: com.mob.mobpush.LocalNotifyStyle.New",
-			"bad argument #2 (System.Collections.Hashtable expected, got table)", "bad argument #2 (string[] expected, got table)",
+			"bad argument #2 (System.Collections.Hashtable expected, got table)", "bad argument #2 (System.String[] expected, got table)",
 			"no overload for method takes '4' arguments" }, r);
 	}
 }

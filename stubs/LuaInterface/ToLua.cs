@@ -313,16 +313,16 @@ namespace LuaInterface
 			return value;
 		}
 
-		public static string[] CheckStringArray(IntPtr L, int pos) => CheckArray<string>(L, pos, "string[]", (lua, i) => lua.Type(i) == LuaType.String);
+		public static string[] CheckStringArray(IntPtr L, int pos) => CheckArray<string>(L, pos);
 
-		public static T[] CheckStructArray<T>(IntPtr L, int pos) => CheckArray<T>(L, pos, typeof(T[]).FullName, (lua, i) => true);
+		public static T[] CheckStructArray<T>(IntPtr L, int pos) => CheckArray<T>(L, pos);
 
-		public static T[] CheckNumberArray<T>(IntPtr L, int pos) => CheckArray<T>(L, pos, typeof(T[]).FullName, (lua, i) => lua.IsNumber(i));
+		public static T[] CheckNumberArray<T>(IntPtr L, int pos) => CheckArray<T>(L, pos);
 
-		public static T[] ToNumberArray<T>(IntPtr L, int pos) => CheckNumberArray<T>(L, pos);
+		public static T[] ToNumberArray<T>(IntPtr L, int pos) => CheckArray<T>(L, pos);
 
-		/// <summary>Reads a Lua sequence, each element passing isElement, or a pushed C# T[].</summary>
-		static T[] CheckArray<T>(IntPtr L, int pos, string expected, Func<Lua, int, bool> isElement)
+		/// <summary>Reads a Lua sequence of values that pass T's type check, or a pushed C# T[].</summary>
+		static T[] CheckArray<T>(IntPtr L, int pos)
 		{
 			Lua lua = Lua.FromIntPtr(L);
 			if (ToObject(L, pos) is T[] array)
@@ -332,24 +332,20 @@ namespace LuaInterface
 
 			if (!lua.IsTable(pos))
 			{
-				throw ArgError(L, pos, expected);
+				throw ArgError(L, pos, typeof(T[]).FullName);
 			}
 
 			pos = lua.AbsIndex(pos);
 			var list = new List<T>();
 			for (int i = 1; lua.RawGetInteger(pos, i) != LuaType.Nil; i++)
 			{
-				bool ok = isElement(lua, -1);
-				if (ok)
+				if (!TypeChecker.CheckType(typeof(T), L, -1))
 				{
-					list.Add((T)ToVarType(L, -1, typeof(T)));
+					throw ArgError(L, pos, typeof(T[]).FullName);
 				}
 
+				list.Add((T)ToVarType(L, -1, typeof(T)));
 				lua.Pop(1);
-				if (!ok)
-				{
-					throw ArgError(L, pos, expected);
-				}
 			}
 
 			lua.Pop(1);
