@@ -281,15 +281,7 @@ namespace LuaInterface
 		}
 
 		/// <summary>A Lua function becomes a new T; a pushed delegate or nil passes as it is.</summary>
-		public static T CheckDelegate<T>(IntPtr L, int pos) where T : Delegate
-		{
-			if (Lua.FromIntPtr(L).IsFunction(pos))
-			{
-				return DelegateTraits<T>.Create(new LuaFunction(L, pos));
-			}
-
-			return (T)CheckObject(L, pos, typeof(T));
-		}
+		public static T CheckDelegate<T>(IntPtr L, int pos) where T : Delegate => (T)ToVarType(L, pos, typeof(T));
 
 		public static Vector2 ToVector2(IntPtr L, int pos) => new Vector2(Field(L, pos, "x"), Field(L, pos, "y"));
 
