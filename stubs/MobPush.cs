@@ -101,11 +101,14 @@ namespace com.mob.mobpush
 			onBindPhoneNumCallback?.Invoke(true);
 		}
 
-		/// <summary>Asks for a push of content with extras, delivered at once: space is not waited for.</summary>
+		/// <summary>Asks for a push of content with extras, delivered at once unless push is stopped: space is not waited for.</summary>
 		public void req(int type, string content, int space, Hashtable extras)
 		{
 			onDemoReqCallback?.Invoke(true);
-			onNotifyCallback?.Invoke(content, Json.Write(extras));
+			if (!stopped)
+			{
+				onNotifyCallback?.Invoke(content, Json.Write(extras));
+			}
 		}
 
 		public void setMobPushLocalNotification(LocalNotifyStyle style) => localNotifications.Add(style);

@@ -38,8 +38,8 @@ public class FairyGuiTests : LuaTest
 		object[] r = Run(@"
 			local X = FairyGUI.Utils.XMLUtils
 			return X.EncodeString([[a<b & 'c'>]]), X.EncodeString([[""q"" 'a']], true), X.EncodeString([[""q""]], false),
-				X.DecodeString('&lt;&#65;&#x42;&amp;&quot;&apos;&gt; &bogus; & end')");
-		Assert.Equal(new object[] { "a&lt;b &amp; 'c'&gt;", "&quot;q&quot; &apos;a&apos;", "\"q\"", "<AB&\"'> &bogus; & end" }, r);
+				X.DecodeString('&lt;&#65;&#x42;&amp;&quot;&apos;&gt; &bogus; & end'), X.DecodeString('&#55357;&#56832;=&#x1F600; &#x110000;')");
+		Assert.Equal(new object[] { "a&lt;b &amp; 'c'&gt;", "&quot;q&quot; &apos;a&apos;", "\"q\"", "<AB&\"'> &bogus; & end", "\U0001F600=\U0001F600 &#x110000;" }, r);
 	}
 
 	[Fact]

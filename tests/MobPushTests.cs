@@ -26,6 +26,7 @@ public class MobPushTests : LuaTest
 			mobPush:getRegistrationId()
 			mobPush:stopPush()
 			local stopped = mobPush:isPushStopped()
+			mobPush:req(1, 'unseen', 0, System.Collections.Hashtable.New())
 			mobPush:restartPush()
 			mobPush:addAlias('me')
 			local extras = System.Collections.Hashtable.New()
@@ -33,7 +34,7 @@ public class MobPushTests : LuaTest
 			mobPush:req(1, 'hello', 0, extras)
 			mobPush:bindPhoneNum('123')
 			return table.concat(log, ';'), log.alias, mobPush.appKey, mobPush.appSecret, #id > 0, stopped, mobPush:isPushStopped()");
-		Assert.Equal(new object[] { "tags=a,b;tags=b;tags=b;tags=;req=true;notify=hello {\"k\":\"v\"};phone=true", "me", "key", "secret", true, true, false }, r);
+		Assert.Equal(new object[] { "tags=a,b;tags=b;tags=b;tags=;req=true;req=true;notify=hello {\"k\":\"v\"};phone=true", "me", "key", "secret", true, true, false }, r);
 	}
 
 	[Fact]

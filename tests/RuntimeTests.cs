@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using LuaInterface;
 using Xunit;
 
@@ -62,6 +63,25 @@ public class RuntimeTests : LuaTest
 			local U = FairyGUI.Utils.UBBParser
 			return U.inst == U.inst, rawequal(FairyGUI.VertAlignType.Top, FairyGUI.VertAlignType.IntToEnum(0)), U.New() == U.New()");
 		Assert.Equal(new object[] { true, true, false }, r);
+	}
+
+	[Fact]
+	public void ADisposedStateIsReleased()
+	{
+		WeakReference disposed = BindAndDispose();
+		GC.Collect();
+		GC.WaitForPendingFinalizers();
+		GC.Collect();
+		Assert.False(disposed.IsAlive);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	static WeakReference BindAndDispose()
+	{
+		var other = new LuaState();
+		LuaBinder.Bind(other);
+		other.Dispose();
+		return new WeakReference(other);
 	}
 
 	[Fact]

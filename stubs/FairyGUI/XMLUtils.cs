@@ -77,9 +77,9 @@ namespace FairyGUI.Utils
 				if (decoded == null && entity.StartsWith("#"))
 				{
 					bool hex = entity.StartsWith("#x") || entity.StartsWith("#X");
-					if (int.TryParse(entity.Substring(hex ? 2 : 1), hex ? NumberStyles.HexNumber : NumberStyles.None, CultureInfo.InvariantCulture, out int code))
+					if (int.TryParse(entity.Substring(hex ? 2 : 1), hex ? NumberStyles.HexNumber : NumberStyles.None, CultureInfo.InvariantCulture, out int code) && code <= 0x10FFFF)
 					{
-						decoded = char.ConvertFromUtf32(code);
+						decoded = code > 0xFFFF ? char.ConvertFromUtf32(code) : ((char)code).ToString();
 					}
 				}
 

@@ -159,8 +159,9 @@ return {
 
 		public void Dispose()
 		{
+			IntPtr handle = lua.Handle;
 			lua.Close();
-			states.Remove(lua.Handle);
+			states.Remove(handle);
 		}
 
 		public void BeginModule(string name)
