@@ -12,9 +12,9 @@ public class FairyGuiTests : LuaTest
 			local U = FairyGUI.Utils.UBBParser
 			local p = U.New()
 			p.defaultImgWidth, p.defaultImgHeight = 20, 10
-			return U.inst:Parse('[b]hi[/b] [color=#ff0000]red[/color] [url=http://x]go[/url] [zz]kept[/zz]'),
+			return U.inst:Parse('[ [b]hi[/b] [color=#ff0000]red[/color] [url=http://x]go[/url] [zz]kept[/zz]'),
 				p:Parse('[i][u]a[/u][/i][sup]1[/sup][sub]2[/sub][size=12]s[/size][font=Arial]f[/font][url]http://l[/url][img]i.png[/img][img][/img]')");
-		Assert.Equal("<b>hi</b> <font color=\"#ff0000\">red</font> <a href=\"http://x\">go</a> [zz]kept[/zz]", r[0]);
+		Assert.Equal("[ <b>hi</b> <font color=\"#ff0000\">red</font> <a href=\"http://x\">go</a> [zz]kept[/zz]", r[0]);
 		Assert.Equal("<i><u>a</u></i><sup>1</sup><sub>2</sub><font size=\"12\">s</font><font face=\"Arial\">f</font>"
 			+ "<a href=\"http://l\">http://l</a><img src=\"i.png\" width=\"20\" height=\"10\"/>", r[1]);
 	}

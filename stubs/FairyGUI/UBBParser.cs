@@ -79,6 +79,8 @@ namespace FairyGUI.Utils
 					break;
 				}
 
+				start = _text.LastIndexOf('[', close);
+
 				buffer.Append(_text, _readPos, start - _readPos);
 				string tag = _text.Substring(start + 1, close - start - 1);
 				_readPos = close + 1;
